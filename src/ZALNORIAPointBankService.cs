@@ -2257,10 +2257,9 @@ namespace ZALNORIA
                     strBuffer = new StringWriter();
                     sr.Serialize(strBuffer, objToSerialize, xsn);
                     cleanedxml = strBuffer.ToString();
-                    // Drops the first 41 characters, meant to be the XML declaration plus line
-                    // break that StringWriter produces with utf-16 encoding. Output shorter than
-                    // 41 characters throws.
-                    cleanedxml = cleanedxml.Substring(41);
+                    // Drops the XML declaration that StringWriter produces with utf-16 encoding,
+                    // up to and including its line break, whether that is "\r\n" or "\n".
+                    cleanedxml = cleanedxml.Substring(cleanedxml.IndexOf('\n') + 1);
                 }
             }
             catch
