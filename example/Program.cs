@@ -18,7 +18,7 @@ namespace PointsBankHost
     public static class Program
     {
         private const string Usage = "usage: PointsBankHost.exe <Operation> [account=ID] [points=N] [invoice=ID] [order=ID] [originalOrder=ID] [transaction=ID] [item=catalogNumber:quantity:description ...]\n"
-            + "Operation: PointBalance, AccountInfo, Demographics, RedeemPoints, ReturnPoints, CancelPoints, IssuePoints, TransactionHistory, ReversePoints, HoldPoints, ServiceStatusCheck";
+            + "Operation: ";
 
         private static readonly Dictionary<string, Func<IPointsBankImpl, ImplementationDataObject, object>> Operations = new Dictionary<string, Func<IPointsBankImpl, ImplementationDataObject, object>>
         {
@@ -39,7 +39,7 @@ namespace PointsBankHost
         {
             if (args.Length == 0 || !Operations.ContainsKey(args[0]))
             {
-                Console.Error.WriteLine(Usage);
+                Console.Error.WriteLine(Usage + string.Join(", ", Operations.Keys));
                 return 1;
             }
             Dictionary<string, string> options = new Dictionary<string, string>();
