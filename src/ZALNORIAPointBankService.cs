@@ -205,12 +205,16 @@ namespace ZALNORIA
                         else
                         {
                             // Only the first provider message is mapped. When Success is not "Y"
-                            // and no messages come back, status is left unset.
+                            // and no messages come back, the status is UNKNOWN_ERROR.
                             if (cancelPointsResponse.ResponseReferenceData.MessageList != null && cancelPointsResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
                                 string errorCode = cancelPointsResponse.ResponseReferenceData.MessageList[0].StatusCode;
                                 string errorText = cancelPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 cancelPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
+                            }
+                            else
+                            {
+                                cancelPointResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
                             }
                         }
                     }
@@ -591,13 +595,16 @@ namespace ZALNORIA
                         }
                         else
                         {
-                            // A provider failure without any messages leaves status null on an
-                            // otherwise initialized response.
+                            // A provider failure without any messages gives UNKNOWN_ERROR.
                             if (pointBalance.ResponseReferenceData.MessageList != null && pointBalance.ResponseReferenceData.MessageList.Length > 0)
                             {
                                 string errorCode = pointBalance.ResponseReferenceData.MessageList[0].StatusCode;
                                 string errorText = pointBalance.ResponseReferenceData.MessageList[0].StatusText;
                                 pointBalanceResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
+                            }
+                            else
+                            {
+                                pointBalanceResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
                             }
                         }
                     }
@@ -907,6 +914,10 @@ namespace ZALNORIA
                                 string errorText = redeemPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 redeemPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
+                            else
+                            {
+                                redeemPointResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
+                            }
                         }
                     }
                 }
@@ -1103,7 +1114,7 @@ namespace ZALNORIA
                             demographicsResponse.participant = new Participant();
                             demographicsResponse.participant.contactInformation = new IndividualInformation();
                             demographicsResponse.participant.contactInformation.contactInformation = new ParticipantDemographics();
-                            if (participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
                             {
                                 // Where never returns null, so the null check always passes. With
                                 // no email contact the address becomes an empty string.
@@ -1114,14 +1125,17 @@ namespace ZALNORIA
                                 }
                             }
 
-                            demographicsResponse.participant.contactInformation.contactInformation.contactName = new ContactName();
-                            // Personal is dereferenced here without a null check, unlike in
+                            // Name and address are filled only when Personal is present, as in
                             // ProcessAccountInfoResponse.
-                            demographicsResponse.participant.contactInformation.contactInformation.contactName.firstName = participant.Personal.FirstName;
-                            demographicsResponse.participant.contactInformation.contactInformation.contactName.lastName = participant.Personal.LastName;
-                            demographicsResponse.participant.contactInformation.contactInformation.contactName.middleInitial = participant.Personal.MiddleName;
+                            if (participant.Personal != null)
+                            {
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName = new ContactName();
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.firstName = participant.Personal.FirstName;
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.lastName = participant.Personal.LastName;
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.middleInitial = participant.Personal.MiddleName;
+                            }
                             demographicsResponse.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
-                            if (participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
                             {
                                 // Only the first contact of each type is kept. Numbers are added
                                 // in the order home, work, fax, and each appears only when
@@ -1156,28 +1170,32 @@ namespace ZALNORIA
                             }
 
                             demographicsResponse.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
-                            Address addr = new Address();
-                            // A single address is always added. Personal.Address and
-                            // Address.Country are read without null checks.
-                            addr.addressLine1 = participant.Personal.Address.Line1;
-                            addr.addressLine2 = participant.Personal.Address.Line2;
-                            addr.city = participant.Personal.Address.City;
-                            addr.stateProvince = participant.Personal.Address.State;
-                            addr.postalCode = participant.Personal.Address.PostalCode;
-                            addr.countryCode = participant.Personal.Address.Country.Code;
-                            demographicsResponse.participant.contactInformation.contactInformation.addresses.Add(addr);
+                            // addresses stays an empty collection when the reply has no Address.
+                            if (participant.Personal != null && participant.Personal.Address != null)
+                            {
+                                Address addr = new Address();
+                                addr.addressLine1 = participant.Personal.Address.Line1;
+                                addr.addressLine2 = participant.Personal.Address.Line2;
+                                addr.city = participant.Personal.Address.City;
+                                addr.stateProvince = participant.Personal.Address.State;
+                                addr.postalCode = participant.Personal.Address.PostalCode;
+                                addr.countryCode = participant.Personal.Address.Country != null ? participant.Personal.Address.Country.Code : null;
+                                demographicsResponse.participant.contactInformation.contactInformation.addresses.Add(addr);
+                            }
                             demographicsResponse.status = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
                         }
                         else
                         {
                             if (participant.ResponseReferenceData.MessageList != null && participant.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                // Stores the text in the shared field before mapping. When the
-                                // list is empty the previous call's text stays in _failureMessage.
+                                // Stores the text in the shared field before mapping.
                                 _failureMessage = participant.ResponseReferenceData.MessageList[0].StatusText;
+                                demographicsResponse.status = GetMarsStatusFromZALNORIAResponse(participant.ResponseReferenceData.MessageList[0].StatusCode, _failureMessage);
                             }
-                            // MessageList[0] is indexed outside the emptiness check above.
-                            demographicsResponse.status = GetMarsStatusFromZALNORIAResponse(participant.ResponseReferenceData.MessageList[0].StatusCode, _failureMessage);
+                            else
+                            {
+                                demographicsResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
+                            }
                         }
                     }
                 }
@@ -1267,9 +1285,7 @@ namespace ZALNORIA
 
                             accountInfoResponse.participant.contactInformation = new IndividualInformation();
                             accountInfoResponse.participant.contactInformation.contactInformation = new ParticipantDemographics();
-                            // ContactList is read through Personal before the Personal null check
-                            // further down.
-                            if (participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
                             {
                                 var emailAddress = participant.Personal.ContactList.Where(p => p.Type == enumContact.email).Select(p => p.Data);
                                 if (emailAddress != null)
@@ -1279,7 +1295,7 @@ namespace ZALNORIA
                             }
 
                             accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
-                            if (participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
                             {
                                 var numbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.home).Select(p => p.Data);
                                 if (numbers != null && numbers.Count() > 0)
@@ -1327,8 +1343,7 @@ namespace ZALNORIA
                                     addr.city = participant.Personal.Address.City;
                                     addr.stateProvince = participant.Personal.Address.State;
                                     addr.postalCode = participant.Personal.Address.PostalCode;
-                                    // Country is still dereferenced without a check.
-                                    addr.countryCode = participant.Personal.Address.Country.Code;
+                                    addr.countryCode = participant.Personal.Address.Country != null ? participant.Personal.Address.Country.Code : null;
                                     accountInfoResponse.participant.contactInformation.contactInformation.addresses.Add(addr);
                                 }
                             }
@@ -1336,13 +1351,16 @@ namespace ZALNORIA
                         }
                         else
                         {
-                            // When the failure carries no messages, status is left null on the
-                            // returned result.
+                            // When the failure carries no messages, the status is UNKNOWN_ERROR.
                             if (participant.ResponseReferenceData.MessageList != null && participant.ResponseReferenceData.MessageList.Length > 0)
                             {
                                 string errorCode = participant.ResponseReferenceData.MessageList[0].StatusCode;
                                 string errorText = participant.ResponseReferenceData.MessageList[0].StatusText;
                                 accountInfoResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
+                            }
+                            else
+                            {
+                                accountInfoResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
                             }
                         }
                     }
@@ -1778,6 +1796,10 @@ namespace ZALNORIA
                                 string errorText = returnPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 returnPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
+                            else
+                            {
+                                returnPointResponse.status = GetMarsStatusFromZALNORIAResponse(null, null);
+                            }
                         }
                     }
                 }
@@ -2155,11 +2177,11 @@ namespace ZALNORIA
                                     unitDepth = tagsArray[2].ToString();
                                     operationType = tagsArray[3].ToString();
 
+                                    // Each entry has its own attribute name, empty without a
+                                    // fifth field.
+                                    attribute = string.Empty;
                                     if (tagsArray.Length > 4)
                                     {
-                                        // Once an entry sets an attribute name, entries after it
-                                        // without a fifth field keep that name, because the
-                                        // variable is not reset.
                                         attribute = tagsArray[4].ToString();
                                     }
 

@@ -53,10 +53,12 @@ namespace ProviderServer
             XmlSerializer personal = new XmlSerializer(typeof(PersonalType), new XmlRootAttribute("Personal") { Namespace = ProviderNamespace });
             foreach (XElement account in data.Elements("Account"))
             {
+                // An account may have no Personal section; QueryAccount then returns none.
+                XElement personalData = account.Element(XName.Get("Personal", ProviderNamespace));
                 accounts.Add((string)account.Attribute("ServiceNumber"), new Account
                 {
                     Balance = decimal.Parse((string)account.Attribute("Rewards"), CultureInfo.InvariantCulture),
-                    Personal = (PersonalType)personal.Deserialize(account.Element(XName.Get("Personal", ProviderNamespace)).CreateReader())
+                    Personal = personalData == null ? null : (PersonalType)personal.Deserialize(personalData.CreateReader())
                 });
             }
         }

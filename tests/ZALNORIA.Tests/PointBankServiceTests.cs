@@ -29,6 +29,8 @@ namespace ZALNORIA.Tests
         private const string Reader = "4165550102";
         /// <summary>The account whose points the redeem, return and cancel tests move.</summary>
         private const string Spender = "5255550103";
+        /// <summary>Accounts with no Personal section, with Personal but no Address, and with an Address without a Country.</summary>
+        private static readonly string[] Sparse = { "6045550104", "7135550105", "8085550106" };
         private static readonly XNamespace Provider = "http://wsdl.zalnoria.b2bapi.net/";
 
         private readonly ProviderFixture provider;
@@ -62,6 +64,13 @@ namespace ZALNORIA.Tests
             Assert.Equal(Reader, result.participant.participantIdentity.accountIdentifier);
             Assert.Equal("800", result.participant.pointBalance.pointBalance);
             AssertContactData(result.participant.contactInformation.contactInformation);
+            foreach (string account in Sparse)
+            {
+                AccountInfoSearchResult sparse = plugin.AccountInfo(Data(Identity(account)));
+                AssertStatus(ErrorFields.SUCCESS, sparse.status);
+                Assert.Equal(account, sparse.participant.participantIdentity.accountIdentifier);
+            }
+            Assert.Null(Assert.Single(plugin.AccountInfo(Data(Identity(Sparse[2]))).participant.contactInformation.contactInformation.addresses).countryCode);
         }
 
         [Fact]
@@ -72,6 +81,12 @@ namespace ZALNORIA.Tests
             AssertStatus(ErrorFields.SUCCESS, result.status);
             Assert.Null(result.participant.pointBalance);
             AssertContactData(result.participant.contactInformation.contactInformation);
+            ParticipantDemographics[] sparse = Sparse.Select(account => plugin.Demographics(Data(Identity(account)))).Select(reply => { AssertStatus(ErrorFields.SUCCESS, reply.status); return reply.participant.contactInformation.contactInformation; }).ToArray();
+            Assert.Null(sparse[0].contactName);
+            Assert.Equal("Amir Haddad", sparse[1].contactName.firstName + " " + sparse[1].contactName.lastName);
+            Assert.Empty(sparse[1].addresses);
+            Address address = Assert.Single(sparse[2].addresses);
+            Assert.Equal("1450 Ala Moana Blvd|Honolulu|HI|96814|", string.Join("|", address.addressLine1, address.city, address.stateProvince, address.postalCode, address.countryCode));
         }
 
         [Fact]
@@ -204,6 +219,61 @@ namespace ZALNORIA.Tests
             AssertStatus(ErrorFields.UNKNOWN_ERROR, status);
             Assert.Equal("The redemption amount '0' is not a positive number.", status.DisplayMessage);
             Assert.Equal(new[] { status.DisplayMessage }, status.DetailedMessage);
+        }
+
+        [Fact]
+        public void RefusalWithoutMessages_IsAnUnknownError()
+        {
+            provider.Stop();
+            HttpListener refusing = new HttpListener();
+            refusing.Prefixes.Add(new Uri(ProviderFixture.ServiceUri, "/").ToString());
+            refusing.Start();
+            refusing.BeginGetContext(Refuse, refusing);
+            try
+            {
+                foreach (ServiceStatus status in new[]
+                {
+                    plugin.PointBalance(Data(Identity(Reader))).status,
+                    plugin.AccountInfo(Data(Identity(Reader))).status,
+                    plugin.RedeemPoints(Data(Redeem(Spender, 10, NewId()))).status,
+                    plugin.ReturnPoints(Data(ReturnOf(Spender, 10, NewId()))).status,
+                    plugin.CancelPoints(Data(CancelOf(Spender, 10, NewId()))).status
+                })
+                {
+                    AssertStatus(ErrorFields.UNKNOWN_ERROR, status);
+                }
+            }
+            finally
+            {
+                refusing.Close();
+                provider.Start();
+            }
+        }
+
+        /// <summary>
+        /// Answers any provider operation with Success "N" and no MessageList, then waits for the next request.
+        /// </summary>
+        private static void Refuse(IAsyncResult pending)
+        {
+            HttpListener refusing = (HttpListener)pending.AsyncState;
+            HttpListenerContext context;
+            try
+            {
+                context = refusing.EndGetContext(pending);
+            }
+            catch (Exception)
+            {
+                // The listener was closed.
+                return;
+            }
+            string action = context.Request.Headers["SOAPAction"].Trim('"');
+            XName reply = Provider + (action.Substring(action.LastIndexOf('/') + 1) + "Response");
+            XNamespace soap = "http://schemas.xmlsoap.org/soap/envelope/";
+            byte[] body = System.Text.Encoding.UTF8.GetBytes(new XElement(soap + "Envelope", new XElement(soap + "Body", new XElement(reply, new XElement(reply, new XElement(Provider + "ResponseReferenceData", new XElement(Provider + "Success", "N")))))).ToString());
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(body, 0, body.Length);
+            context.Response.Close();
+            refusing.BeginGetContext(Refuse, refusing);
         }
 
         [Fact]
