@@ -64,13 +64,13 @@ namespace ZALNORIA.Tests
             Assert.Equal(Reader, result.participant.participantIdentity.accountIdentifier);
             Assert.Equal("800", result.participant.pointBalance.pointBalance);
             AssertContactData(result.participant.contactInformation.contactInformation);
-            foreach (string account in Sparse)
+            AccountInfoSearchResult[] sparse = Sparse.Select(account => plugin.AccountInfo(Data(Identity(account)))).ToArray();
+            for (int i = 0; i < Sparse.Length; i++)
             {
-                AccountInfoSearchResult sparse = plugin.AccountInfo(Data(Identity(account)));
-                AssertStatus(ErrorFields.SUCCESS, sparse.status);
-                Assert.Equal(account, sparse.participant.participantIdentity.accountIdentifier);
+                AssertStatus(ErrorFields.SUCCESS, sparse[i].status);
+                Assert.Equal(Sparse[i], sparse[i].participant.participantIdentity.accountIdentifier);
             }
-            Assert.Null(Assert.Single(plugin.AccountInfo(Data(Identity(Sparse[2]))).participant.contactInformation.contactInformation.addresses).countryCode);
+            Assert.Null(Assert.Single(sparse[2].participant.contactInformation.contactInformation.addresses).countryCode);
         }
 
         [Fact]
@@ -81,7 +81,12 @@ namespace ZALNORIA.Tests
             AssertStatus(ErrorFields.SUCCESS, result.status);
             Assert.Null(result.participant.pointBalance);
             AssertContactData(result.participant.contactInformation.contactInformation);
-            ParticipantDemographics[] sparse = Sparse.Select(account => plugin.Demographics(Data(Identity(account)))).Select(reply => { AssertStatus(ErrorFields.SUCCESS, reply.status); return reply.participant.contactInformation.contactInformation; }).ToArray();
+            DemographicsSearchResult[] replies = Sparse.Select(account => plugin.Demographics(Data(Identity(account)))).ToArray();
+            foreach (DemographicsSearchResult reply in replies)
+            {
+                AssertStatus(ErrorFields.SUCCESS, reply.status);
+            }
+            ParticipantDemographics[] sparse = replies.Select(reply => reply.participant.contactInformation.contactInformation).ToArray();
             Assert.Null(sparse[0].contactName);
             Assert.Equal("Amir Haddad", sparse[1].contactName.firstName + " " + sparse[1].contactName.lastName);
             Assert.Empty(sparse[1].addresses);
