@@ -20,8 +20,6 @@ using System.Xml.Linq;
 using System.Xml.Serialization;
 using MarsFramework.Cryptography;
 using System.Xml.XPath;
-using Obvifen.MMS.Entities.Performance.Interfaces;
-using Obvifen.MMS.Entities.PointsBank;
 
 namespace ZALNORIA
 {
