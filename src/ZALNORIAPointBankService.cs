@@ -241,9 +241,7 @@ namespace ZALNORIA
             try
             {
                 request = new ReturnRewardsRequestType();
-                UserInfoType user = new UserInfoType();
                 // Credentials are read and the password decrypted from config on every request.
-                // The local "user" object is never used.
                 request.UserInfo = GetUserInfoType();
 
                 ClientReferenceDataType refData = new ClientReferenceDataType();
@@ -275,7 +273,7 @@ namespace ZALNORIA
                 // leaves DataList unset.
                 if (searchOptions.cancelDetails.items != null && searchOptions.cancelDetails.items.Count > 0)
                 {
-                    OrderDetailType orderDetail = new OrderDetailType(); ;
+                    OrderDetailType orderDetail = new OrderDetailType();
                     // One output entry per input item, in the same order and at the same index.
                     OrderDetailTypeData[] orderDetailTypeData = new OrderDetailTypeData[searchOptions.cancelDetails.items.Count];
                     for (int i = 0; i < searchOptions.cancelDetails.items.Count; i++)
@@ -999,7 +997,6 @@ namespace ZALNORIA
             try
             {
                 request = new RedeemRewardsRequestType();
-                UserInfoType user = new UserInfoType();
                 request.UserInfo = GetUserInfoType();
 
                 ClientReferenceDataType refData = new ClientReferenceDataType();
@@ -1023,7 +1020,7 @@ namespace ZALNORIA
                 // Same item mapping as the cancel and return builders; items stay in input order.
                 if (searchOptions.redemptionDetails.items != null && searchOptions.redemptionDetails.items.Count > 0)
                 {
-                    OrderDetailType orderDetail = new OrderDetailType(); ;
+                    OrderDetailType orderDetail = new OrderDetailType();
                     OrderDetailTypeData[] orderDetailTypeData = new OrderDetailTypeData[searchOptions.redemptionDetails.items.Count];
                     for (int i = 0; i < searchOptions.redemptionDetails.items.Count; i++)
                     {
@@ -1463,10 +1460,6 @@ namespace ZALNORIA
             try
             {
                 request = new QueryAccountRequestType();
-                // The second construction replaces the first; the result is the same empty
-                // request.
-                request = new QueryAccountRequestType();
-                UserInfoType user = new UserInfoType();
                 request.UserInfo = GetUserInfoType();
 
                 ClientReferenceDataType refData = new ClientReferenceDataType();
@@ -1630,7 +1623,6 @@ namespace ZALNORIA
             try
             {
                 request = new QueryAccountRequestType();
-                UserInfoType user = new UserInfoType();
                 request.UserInfo = GetUserInfoType();
                 ClientReferenceDataType refData = new ClientReferenceDataType();
                 refData.ClientTransactionID = ievent.TransactionID; //Ex. "04032016S026591040700390875HT";
@@ -1914,7 +1906,6 @@ namespace ZALNORIA
             try
             {
                 request = new ReturnRewardsRequestType();
-                UserInfoType user = new UserInfoType();
                 request.UserInfo = GetUserInfoType();
 
                 ClientReferenceDataType refData = new ClientReferenceDataType();
@@ -1938,7 +1929,7 @@ namespace ZALNORIA
 
                 if (searchOptions.returnDetails.items != null && searchOptions.returnDetails.items.Count > 0)
                 {
-                    OrderDetailType orderDetail = new OrderDetailType(); ;
+                    OrderDetailType orderDetail = new OrderDetailType();
                     OrderDetailTypeData[] orderDetailTypeData = new OrderDetailTypeData[searchOptions.returnDetails.items.Count];
                     for (int i = 0; i < searchOptions.returnDetails.items.Count; i++)
                     {
@@ -2151,7 +2142,7 @@ namespace ZALNORIA
 
                     if (ConfigurationManager.AppSettings["SensitiveInfo"] != null)
                     {
-                        SensitiveInfo = ConfigurationManager.AppSettings["SensitiveInfo"].ToString();
+                        SensitiveInfo = ConfigurationManager.AppSettings["SensitiveInfo"];
                     }
                     // Without a SensitiveInfo setting nothing is logged at all: outPut stays empty
                     // and the method returns "".
@@ -2170,17 +2161,17 @@ namespace ZALNORIA
                                 // Entries with fewer than four fields are skipped silently.
                                 if (tagsArray != null && tagsArray.Length > 3)
                                 {
-                                    nameSpace = tagsArray[0].ToString();
-                                    tags = tagsArray[1].ToString();
-                                    unitDepth = tagsArray[2].ToString();
-                                    operationType = tagsArray[3].ToString();
+                                    nameSpace = tagsArray[0];
+                                    tags = tagsArray[1];
+                                    unitDepth = tagsArray[2];
+                                    operationType = tagsArray[3];
 
                                     // Each entry has its own attribute name, empty without a
                                     // fifth field.
                                     attribute = string.Empty;
                                     if (tagsArray.Length > 4)
                                     {
-                                        attribute = tagsArray[4].ToString();
+                                        attribute = tagsArray[4];
                                     }
 
                                     // A depth that is not an integer skips the entry.
