@@ -180,34 +180,34 @@ namespace ZALNORIA
             try
             {
                 //Call ZALNORIA to go fetch response.
-                ReturnRewardsResponseType cancelPointsResponse = InvokeZALNORIAForReturnPoint(pCancelPointsRequest, out serviceCallStatus);
+                ReturnRewardsResponseType returnRewardsResponse = InvokeZALNORIAForReturnPoint(pCancelPointsRequest, out serviceCallStatus);
                 // Transport failures (timeout, WebException, other exceptions) arrive here as a
                 // non-success serviceCallStatus. The response object is then ignored.
                 if (serviceCallStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     // When the provider returns null, status stays as the caller left it; on this
                     // path nothing has set it.
-                    if (cancelPointsResponse != null)
+                    if (returnRewardsResponse != null)
                     {
                         // The provider reports business success with the literal "Y". Any other
                         // value, including null, is treated as failure.
-                        if (cancelPointsResponse.ResponseReferenceData.Success == "Y")
+                        if (returnRewardsResponse.ResponseReferenceData.Success == "Y")
                         {
                             cancelPointResponse.transactionInformation = new TransactionInformation();
                             cancelPointResponse.status = new ServiceStatus();
                             // The provider's TransactionID becomes the platform reference code for
                             // this cancel.
-                            cancelPointResponse.transactionInformation.transactionReferenceCode = cancelPointsResponse.ResponseReferenceData.TransactionID;
+                            cancelPointResponse.transactionInformation.transactionReferenceCode = returnRewardsResponse.ResponseReferenceData.TransactionID;
                             cancelPointResponse.status = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
                         }
                         else
                         {
                             // Only the first provider message is mapped. When Success is not "Y"
                             // and no messages come back, the status is UNKNOWN_ERROR.
-                            if (cancelPointsResponse.ResponseReferenceData.MessageList != null && cancelPointsResponse.ResponseReferenceData.MessageList.Length > 0)
+                            if (returnRewardsResponse.ResponseReferenceData.MessageList != null && returnRewardsResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                string errorCode = cancelPointsResponse.ResponseReferenceData.MessageList[0].StatusCode;
-                                string errorText = cancelPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
+                                string errorCode = returnRewardsResponse.ResponseReferenceData.MessageList[0].StatusCode;
+                                string errorText = returnRewardsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 cancelPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
                             else
@@ -565,23 +565,23 @@ namespace ZALNORIA
             try
             {
                 //Call ZALNORIA to go fetch response.
-                QueryAccountResponseType pointBalance = InvokeZALNORIAForPointBalance(zalnoriaPointBalanceRequest, out serviceStatus);
+                QueryAccountResponseType queryAccountResponse = InvokeZALNORIAForPointBalance(zalnoriaPointBalanceRequest, out serviceStatus);
                 // The participant and pointBalance objects are created only on transport success.
                 // On a provider-level failure they are still present but empty.
                 if (serviceStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     pointBalanceResponse.participant = new Participant();
                     pointBalanceResponse.participant.pointBalance = new ParticipantPointBalance();
-                    if (pointBalance != null)
+                    if (queryAccountResponse != null)
                     {
-                        if (pointBalance.ResponseReferenceData.Success == "Y")
+                        if (queryAccountResponse.ResponseReferenceData.Success == "Y")
                         {
                             // An empty or missing Rewards value is stored as an empty string,
                             // never null. The balance stays a string exactly as the provider sent
                             // it.
-                            if (!string.IsNullOrEmpty(pointBalance.Result.Rewards))
+                            if (!string.IsNullOrEmpty(queryAccountResponse.Result.Rewards))
                             {
-                                pointBalanceResponse.participant.pointBalance.pointBalance = pointBalance.Result.Rewards;
+                                pointBalanceResponse.participant.pointBalance.pointBalance = queryAccountResponse.Result.Rewards;
                             }
                             else
                             {
@@ -592,10 +592,10 @@ namespace ZALNORIA
                         else
                         {
                             // A provider failure without any messages gives UNKNOWN_ERROR.
-                            if (pointBalance.ResponseReferenceData.MessageList != null && pointBalance.ResponseReferenceData.MessageList.Length > 0)
+                            if (queryAccountResponse.ResponseReferenceData.MessageList != null && queryAccountResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                string errorCode = pointBalance.ResponseReferenceData.MessageList[0].StatusCode;
-                                string errorText = pointBalance.ResponseReferenceData.MessageList[0].StatusText;
+                                string errorCode = queryAccountResponse.ResponseReferenceData.MessageList[0].StatusCode;
+                                string errorText = queryAccountResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 pointBalanceResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
                             else
@@ -884,30 +884,30 @@ namespace ZALNORIA
             {
 
                 //Call ZALNORIA to go fetch response.
-                RedeemRewardsResponseType redeemPointsResponse = InvokeZALNORIAForRedeemPoint(pRedeemPointsRequest, out serviceCallStatus);
+                RedeemRewardsResponseType redeemRewardsResponse = InvokeZALNORIAForRedeemPoint(pRedeemPointsRequest, out serviceCallStatus);
                 // On transport failure redemptionDetails stays null and only status is set.
                 if (serviceCallStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     // Always set on transport success, but no field of it is filled from the
                     // provider reply.
                     redeemPointResponse.redemptionDetails = new RedemptionDetails();
-                    if (redeemPointsResponse != null)
+                    if (redeemRewardsResponse != null)
                     {
-                        if (redeemPointsResponse.ResponseReferenceData.Success == "Y")
+                        if (redeemRewardsResponse.ResponseReferenceData.Success == "Y")
                         {
                             redeemPointResponse.transactionInformation = new TransactionInformation();
                             redeemPointResponse.status = new ServiceStatus();
                             // The provider's TransactionID is the reference the platform needs for
                             // a later return or cancel of this redemption.
-                            redeemPointResponse.transactionInformation.transactionReferenceCode = redeemPointsResponse.ResponseReferenceData.TransactionID;
+                            redeemPointResponse.transactionInformation.transactionReferenceCode = redeemRewardsResponse.ResponseReferenceData.TransactionID;
                             redeemPointResponse.status = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
                         }
                         else
                         {
-                            if (redeemPointsResponse.ResponseReferenceData.MessageList != null && redeemPointsResponse.ResponseReferenceData.MessageList.Length > 0)
+                            if (redeemRewardsResponse.ResponseReferenceData.MessageList != null && redeemRewardsResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                string errorCode = redeemPointsResponse.ResponseReferenceData.MessageList[0].StatusCode;
-                                string errorText = redeemPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
+                                string errorCode = redeemRewardsResponse.ResponseReferenceData.MessageList[0].StatusCode;
+                                string errorText = redeemRewardsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 redeemPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
                             else
@@ -939,7 +939,7 @@ namespace ZALNORIA
             ZALNORIA redeemService = null;
             // Starts as an empty response object, not null. When the call fails this empty object
             // is returned, and callers ignore it because the status is not SUCCESS.
-            var redeemPointsResponse = new RedeemRewardsResponseType();
+            var redeemRewardsResponse = new RedeemRewardsResponseType();
             serviceCallStatus = new ServiceStatus();
             try
             {
@@ -951,11 +951,11 @@ namespace ZALNORIA
                 providerEvent.StartDateTime = DateTime.Now;
                 //  Call the ZALNORIA method, surround it with a try/catch block so that in the case of an exception, 
                 //we an handle this response gracefully, and still return a message to MarsFramework for logging.
-                redeemPointsResponse = redeemService.RedeemRewards(redeemPointRequest);
+                redeemRewardsResponse = redeemService.RedeemRewards(redeemPointRequest);
                 //Update the performance event to signify that the service returned successfully.
                 UpdateProviderEvent(Mode.Finish);
                 //Log the response message 
-                EventServiceHelper.MakeLogEntry("Received RedeemPointsResponse from ZALNORIA", providerEvent, AppDomain.CurrentDomain.FriendlyName, redeemPointsResponse, Severity.Info);
+                EventServiceHelper.MakeLogEntry("Received RedeemPointsResponse from ZALNORIA", providerEvent, AppDomain.CurrentDomain.FriendlyName, redeemRewardsResponse, Severity.Info);
                 serviceCallStatus = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
             }
             catch (WebException webEx)
@@ -981,7 +981,7 @@ namespace ZALNORIA
             {
                 redeemService = null;
             }
-            return redeemPointsResponse;
+            return redeemRewardsResponse;
         }
 
         /// <summary>
@@ -1097,23 +1097,23 @@ namespace ZALNORIA
             try
             {
                 //Call ZALNORIA to go fetch response.
-                QueryAccountResponseType participant = InvokeZALNORIAForDemographics(pParticipantInfoRequest, out serviceCallStatus);
+                QueryAccountResponseType queryAccountResponse = InvokeZALNORIAForDemographics(pParticipantInfoRequest, out serviceCallStatus);
                 if (serviceCallStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
-                    if (participant != null)
+                    if (queryAccountResponse != null)
                     {
                         // Only a "Y" reply fills participant data. Otherwise participant stays
                         // null and only status is set.
-                        if (participant.ResponseReferenceData.Success == "Y")
+                        if (queryAccountResponse.ResponseReferenceData.Success == "Y")
                         {
                             demographicsResponse.participant = new Participant();
                             demographicsResponse.participant.contactInformation = new IndividualInformation();
                             demographicsResponse.participant.contactInformation.contactInformation = new ParticipantDemographics();
-                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (queryAccountResponse.Personal != null && queryAccountResponse.Personal.ContactList != null && queryAccountResponse.Personal.ContactList.Length > 0)
                             {
                                 // Where never returns null, so the null check always passes. With
                                 // no email contact the address becomes an empty string.
-                                var emailAddress = participant.Personal.ContactList.Where(p => p.Type == enumContact.email).Select(p => p.Data);
+                                var emailAddress = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.email).Select(p => p.Data);
                                 if (emailAddress != null)
                                 {
                                     demographicsResponse.participant.contactInformation.contactInformation.emailAddress = emailAddress.Count() > 0 ? emailAddress.First() : string.Empty;
@@ -1122,20 +1122,20 @@ namespace ZALNORIA
 
                             // Name and address are filled only when Personal is present, as in
                             // ProcessAccountInfoResponse.
-                            if (participant.Personal != null)
+                            if (queryAccountResponse.Personal != null)
                             {
                                 demographicsResponse.participant.contactInformation.contactInformation.contactName = new ContactName();
-                                demographicsResponse.participant.contactInformation.contactInformation.contactName.firstName = participant.Personal.FirstName;
-                                demographicsResponse.participant.contactInformation.contactInformation.contactName.lastName = participant.Personal.LastName;
-                                demographicsResponse.participant.contactInformation.contactInformation.contactName.middleInitial = participant.Personal.MiddleName;
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.firstName = queryAccountResponse.Personal.FirstName;
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.lastName = queryAccountResponse.Personal.LastName;
+                                demographicsResponse.participant.contactInformation.contactInformation.contactName.middleInitial = queryAccountResponse.Personal.MiddleName;
                             }
                             demographicsResponse.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
-                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (queryAccountResponse.Personal != null && queryAccountResponse.Personal.ContactList != null && queryAccountResponse.Personal.ContactList.Length > 0)
                             {
                                 // Only the first contact of each type is kept. Numbers are added
                                 // in the order home, work, fax, and each appears only when
                                 // present.
-                                var numbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.home).Select(p => p.Data);
+                                var numbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.home).Select(p => p.Data);
                                 if (numbers != null && numbers.Count() > 0)
                                 {
                                     ContactNumber contactNumber = new ContactNumber();
@@ -1145,7 +1145,7 @@ namespace ZALNORIA
                                     demographicsResponse.participant.contactInformation.contactInformation.contactNumbers.Add(contactNumber);
                                 }
 
-                                var workNumbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.work).Select(p => p.Data);
+                                var workNumbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.work).Select(p => p.Data);
                                 if (workNumbers != null && workNumbers.Count() > 0)
                                 {
                                     ContactNumber workContactNumber = new ContactNumber();
@@ -1154,7 +1154,7 @@ namespace ZALNORIA
                                     demographicsResponse.participant.contactInformation.contactInformation.contactNumbers.Add(workContactNumber);
                                 }
 
-                                var faxNumbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.fax).Select(p => p.Data);
+                                var faxNumbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.fax).Select(p => p.Data);
                                 if (faxNumbers != null && faxNumbers.Count() > 0)
                                 {
                                     ContactNumber faxNumber = new ContactNumber();
@@ -1166,26 +1166,26 @@ namespace ZALNORIA
 
                             demographicsResponse.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
                             // addresses stays an empty collection when the reply has no Address.
-                            if (participant.Personal != null && participant.Personal.Address != null)
+                            if (queryAccountResponse.Personal != null && queryAccountResponse.Personal.Address != null)
                             {
                                 Address addr = new Address();
-                                addr.addressLine1 = participant.Personal.Address.Line1;
-                                addr.addressLine2 = participant.Personal.Address.Line2;
-                                addr.city = participant.Personal.Address.City;
-                                addr.stateProvince = participant.Personal.Address.State;
-                                addr.postalCode = participant.Personal.Address.PostalCode;
-                                addr.countryCode = participant.Personal.Address.Country != null ? participant.Personal.Address.Country.Code : null;
+                                addr.addressLine1 = queryAccountResponse.Personal.Address.Line1;
+                                addr.addressLine2 = queryAccountResponse.Personal.Address.Line2;
+                                addr.city = queryAccountResponse.Personal.Address.City;
+                                addr.stateProvince = queryAccountResponse.Personal.Address.State;
+                                addr.postalCode = queryAccountResponse.Personal.Address.PostalCode;
+                                addr.countryCode = queryAccountResponse.Personal.Address.Country != null ? queryAccountResponse.Personal.Address.Country.Code : null;
                                 demographicsResponse.participant.contactInformation.contactInformation.addresses.Add(addr);
                             }
                             demographicsResponse.status = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
                         }
                         else
                         {
-                            if (participant.ResponseReferenceData.MessageList != null && participant.ResponseReferenceData.MessageList.Length > 0)
+                            if (queryAccountResponse.ResponseReferenceData.MessageList != null && queryAccountResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
                                 // Stores the text in the shared field before mapping.
-                                _failureMessage = participant.ResponseReferenceData.MessageList[0].StatusText;
-                                demographicsResponse.status = GetMarsStatusFromZALNORIAResponse(participant.ResponseReferenceData.MessageList[0].StatusCode, _failureMessage);
+                                _failureMessage = queryAccountResponse.ResponseReferenceData.MessageList[0].StatusText;
+                                demographicsResponse.status = GetMarsStatusFromZALNORIAResponse(queryAccountResponse.ResponseReferenceData.MessageList[0].StatusCode, _failureMessage);
                             }
                             else
                             {
@@ -1257,12 +1257,12 @@ namespace ZALNORIA
             try
             {
                 //Call ZALNORIA to go fetch response.
-                QueryAccountResponseType participant = InvokeZALNORIAForDemographics(pParticipantInfoRequest, out serviceCallStatus);
+                QueryAccountResponseType queryAccountResponse = InvokeZALNORIAForDemographics(pParticipantInfoRequest, out serviceCallStatus);
                 if (serviceCallStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
-                    if (participant != null)
+                    if (queryAccountResponse != null)
                     {
-                        if (participant.ResponseReferenceData.Success == "Y")
+                        if (queryAccountResponse.ResponseReferenceData.Success == "Y")
                         {
                             accountInfoResponse.participant = new Participant();
                             accountInfoResponse.participant.participantIdentity = new ParticipantIdentity();
@@ -1270,19 +1270,19 @@ namespace ZALNORIA
                             accountInfoResponse.participant.participantConfigurations = new ParticipantConfigurations();
                             // The account identifier is taken from the provider's reply rather
                             // than copied from the request.
-                            accountInfoResponse.participant.participantIdentity.accountIdentifier = participant.Result.ServiceNumber;
+                            accountInfoResponse.participant.participantIdentity.accountIdentifier = queryAccountResponse.Result.ServiceNumber;
                             // Without Rewards the pointBalance object exists but its value stays
                             // unset; PointBalance sets an empty string instead.
-                            if (!string.IsNullOrEmpty(participant.Result.Rewards))
+                            if (!string.IsNullOrEmpty(queryAccountResponse.Result.Rewards))
                             {
-                                accountInfoResponse.participant.pointBalance.pointBalance = participant.Result.Rewards;
+                                accountInfoResponse.participant.pointBalance.pointBalance = queryAccountResponse.Result.Rewards;
                             }
 
                             accountInfoResponse.participant.contactInformation = new IndividualInformation();
                             accountInfoResponse.participant.contactInformation.contactInformation = new ParticipantDemographics();
-                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (queryAccountResponse.Personal != null && queryAccountResponse.Personal.ContactList != null && queryAccountResponse.Personal.ContactList.Length > 0)
                             {
-                                var emailAddress = participant.Personal.ContactList.Where(p => p.Type == enumContact.email).Select(p => p.Data);
+                                var emailAddress = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.email).Select(p => p.Data);
                                 if (emailAddress != null)
                                 {
                                     accountInfoResponse.participant.contactInformation.contactInformation.emailAddress = emailAddress.Count() > 0 ? emailAddress.First() : string.Empty;
@@ -1290,9 +1290,9 @@ namespace ZALNORIA
                             }
 
                             accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers = new Collection<ContactNumber>();
-                            if (participant.Personal != null && participant.Personal.ContactList != null && participant.Personal.ContactList.Length > 0)
+                            if (queryAccountResponse.Personal != null && queryAccountResponse.Personal.ContactList != null && queryAccountResponse.Personal.ContactList.Length > 0)
                             {
-                                var numbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.home).Select(p => p.Data);
+                                var numbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.home).Select(p => p.Data);
                                 if (numbers != null && numbers.Count() > 0)
                                 {
                                     ContactNumber contactNumber = new ContactNumber();
@@ -1301,7 +1301,7 @@ namespace ZALNORIA
                                     accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers.Add(contactNumber);
                                 }
 
-                                var workNumbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.work).Select(p => p.Data);
+                                var workNumbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.work).Select(p => p.Data);
                                 if (workNumbers != null && workNumbers.Count() > 0)
                                 {
                                     ContactNumber workContactNumber = new ContactNumber();
@@ -1310,7 +1310,7 @@ namespace ZALNORIA
                                     accountInfoResponse.participant.contactInformation.contactInformation.contactNumbers.Add(workContactNumber);
                                 }
 
-                                var faxNumbers = participant.Personal.ContactList.Where(p => p.Type == enumContact.fax).Select(p => p.Data);
+                                var faxNumbers = queryAccountResponse.Personal.ContactList.Where(p => p.Type == enumContact.fax).Select(p => p.Data);
                                 if (faxNumbers != null && faxNumbers.Count() > 0)
                                 {
                                     ContactNumber faxNumber = new ContactNumber();
@@ -1322,23 +1322,23 @@ namespace ZALNORIA
                             // Name and address are filled only when Personal is present; the
                             // address only when Address is present. addresses is an empty
                             // collection when there is no Address.
-                            if (participant.Personal != null)
+                            if (queryAccountResponse.Personal != null)
                             {
                                 accountInfoResponse.participant.contactInformation.contactInformation.contactName = new ContactName();
-                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.firstName = participant.Personal.FirstName;
-                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.lastName = participant.Personal.LastName;
-                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.middleInitial = participant.Personal.MiddleName;
+                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.firstName = queryAccountResponse.Personal.FirstName;
+                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.lastName = queryAccountResponse.Personal.LastName;
+                                accountInfoResponse.participant.contactInformation.contactInformation.contactName.middleInitial = queryAccountResponse.Personal.MiddleName;
 
                                 accountInfoResponse.participant.contactInformation.contactInformation.addresses = new Collection<Address>();
-                                if (participant.Personal.Address != null)
+                                if (queryAccountResponse.Personal.Address != null)
                                 {
                                     Address addr = new Address();
-                                    addr.addressLine1 = participant.Personal.Address.Line1;
-                                    addr.addressLine2 = participant.Personal.Address.Line2;
-                                    addr.city = participant.Personal.Address.City;
-                                    addr.stateProvince = participant.Personal.Address.State;
-                                    addr.postalCode = participant.Personal.Address.PostalCode;
-                                    addr.countryCode = participant.Personal.Address.Country != null ? participant.Personal.Address.Country.Code : null;
+                                    addr.addressLine1 = queryAccountResponse.Personal.Address.Line1;
+                                    addr.addressLine2 = queryAccountResponse.Personal.Address.Line2;
+                                    addr.city = queryAccountResponse.Personal.Address.City;
+                                    addr.stateProvince = queryAccountResponse.Personal.Address.State;
+                                    addr.postalCode = queryAccountResponse.Personal.Address.PostalCode;
+                                    addr.countryCode = queryAccountResponse.Personal.Address.Country != null ? queryAccountResponse.Personal.Address.Country.Code : null;
                                     accountInfoResponse.participant.contactInformation.contactInformation.addresses.Add(addr);
                                 }
                             }
@@ -1347,10 +1347,10 @@ namespace ZALNORIA
                         else
                         {
                             // When the failure carries no messages, the status is UNKNOWN_ERROR.
-                            if (participant.ResponseReferenceData.MessageList != null && participant.ResponseReferenceData.MessageList.Length > 0)
+                            if (queryAccountResponse.ResponseReferenceData.MessageList != null && queryAccountResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                string errorCode = participant.ResponseReferenceData.MessageList[0].StatusCode;
-                                string errorText = participant.ResponseReferenceData.MessageList[0].StatusText;
+                                string errorCode = queryAccountResponse.ResponseReferenceData.MessageList[0].StatusCode;
+                                string errorText = queryAccountResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 accountInfoResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
                             else
@@ -1762,28 +1762,28 @@ namespace ZALNORIA
             try
             {
                 //Call ZALNORIA to go fetch response.
-                ReturnRewardsResponseType returnPointsResponse = InvokeZALNORIAForReturnPoint(pReturnPointsRequest, out serviceCallStatus);
+                ReturnRewardsResponseType returnRewardsResponse = InvokeZALNORIAForReturnPoint(pReturnPointsRequest, out serviceCallStatus);
                 if (serviceCallStatus.StatusCode == GetStatusCodeFromErrorMessage(ErrorFields.SUCCESS))
                 {
                     // Always set on transport success, but nothing in it is filled from the reply.
                     returnPointResponse.returnDetails = new ReturnDetails();
-                    if (returnPointsResponse != null)
+                    if (returnRewardsResponse != null)
                     {
-                        if (returnPointsResponse.ResponseReferenceData.Success == "Y")
+                        if (returnRewardsResponse.ResponseReferenceData.Success == "Y")
                         {
                             returnPointResponse.transactionInformation = new TransactionInformation();
                             returnPointResponse.status = new ServiceStatus();
                             // The provider's TransactionID is returned as the platform reference
                             // for this return.
-                            returnPointResponse.transactionInformation.transactionReferenceCode = returnPointsResponse.ResponseReferenceData.TransactionID;
+                            returnPointResponse.transactionInformation.transactionReferenceCode = returnRewardsResponse.ResponseReferenceData.TransactionID;
                             returnPointResponse.status = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
                         }
                         else
                         {
-                            if (returnPointsResponse.ResponseReferenceData.MessageList != null && returnPointsResponse.ResponseReferenceData.MessageList.Length > 0)
+                            if (returnRewardsResponse.ResponseReferenceData.MessageList != null && returnRewardsResponse.ResponseReferenceData.MessageList.Length > 0)
                             {
-                                string errorCode = returnPointsResponse.ResponseReferenceData.MessageList[0].StatusCode;
-                                string errorText = returnPointsResponse.ResponseReferenceData.MessageList[0].StatusText;
+                                string errorCode = returnRewardsResponse.ResponseReferenceData.MessageList[0].StatusCode;
+                                string errorText = returnRewardsResponse.ResponseReferenceData.MessageList[0].StatusText;
                                 returnPointResponse.status = GetMarsStatusFromZALNORIAResponse(errorCode, errorText);
                             }
                             else
@@ -1815,7 +1815,7 @@ namespace ZALNORIA
             ZALNORIA returnService = null;
             // Starts as an empty object rather than null. On failure this is what is returned
             // alongside a non-success status.
-            var returnPointsResponse = new ReturnRewardsResponseType();
+            var returnRewardsResponse = new ReturnRewardsResponseType();
             serviceCallStatus = new ServiceStatus();
             try
             {
@@ -1828,11 +1828,11 @@ namespace ZALNORIA
                 providerEvent.StartDateTime = DateTime.Now;
                 //  Call the ZALNORIA method, surround it with a try/catch block so that in the case of an exception, 
                 //we an handle this response gracefully, and still return a message to MarsFramework for logging.
-                returnPointsResponse = returnService.ReturnRewards(returnPointRequest);
+                returnRewardsResponse = returnService.ReturnRewards(returnPointRequest);
                 //Update the performance event to signify that the service returned successfully.
                 UpdateProviderEvent(Mode.Finish);
                 //Log the response message 
-                EventServiceHelper.MakeLogEntry("Received ReturnPointsResponse from ZALNORIA", providerEvent, AppDomain.CurrentDomain.FriendlyName, returnPointsResponse, Severity.Info);
+                EventServiceHelper.MakeLogEntry("Received ReturnPointsResponse from ZALNORIA", providerEvent, AppDomain.CurrentDomain.FriendlyName, returnRewardsResponse, Severity.Info);
                 serviceCallStatus = PopulateStatus(ErrorFields.SUCCESS, new Dictionary<string, string>(), true);
             }
             catch (WebException webEx)
@@ -1858,7 +1858,7 @@ namespace ZALNORIA
             {
                 returnService = null;
             }
-            return returnPointsResponse;
+            return returnRewardsResponse;
         }
 
         #region Transaction history
