@@ -2110,27 +2110,27 @@ namespace ZALNORIA
         {
             // The masking rules come from the "SensitiveInfo" app setting. Entries are separated
             // by ';' and each has the form "namespace|path|depth|operation[|attribute]".
-            string SensitiveInfo = string.Empty;
-            string[] tempArray = null;
-            string[] tagsArray = null;
+            string sensitiveInfo = string.Empty;
+            string[] entries = null;
+            string[] fields = null;
             string nameSpace = string.Empty;
-            string tags = string.Empty;
+            string path = string.Empty;
             string operationType = string.Empty;
             string unitDepth = string.Empty;
             string attribute = string.Empty;
             int unitDepthInt = 0;
-            string outPut = string.Empty;
+            string output = string.Empty;
 
             try
             {
                 // A null, empty or blank message yields an empty string, not the input.
                 if (!string.IsNullOrWhiteSpace(message))
                 {
-                    XElement xDocument;
+                    XElement messageXml;
                     try
                     {
                         // Non-XML input is returned unchanged rather than masked.
-                        xDocument = XElement.Parse(message);
+                        messageXml = XElement.Parse(message);
                     }
                     catch
                     {
@@ -2138,40 +2138,40 @@ namespace ZALNORIA
                     }
                     // This reader is used only for its NameTable, which seeds the namespace
                     // manager.
-                    var root = XmlReader.Create(new StringReader(message));
+                    var reader = XmlReader.Create(new StringReader(message));
 
                     if (ConfigurationManager.AppSettings["SensitiveInfo"] != null)
                     {
-                        SensitiveInfo = ConfigurationManager.AppSettings["SensitiveInfo"];
+                        sensitiveInfo = ConfigurationManager.AppSettings["SensitiveInfo"];
                     }
-                    // Without a SensitiveInfo setting nothing is logged at all: outPut stays empty
+                    // Without a SensitiveInfo setting nothing is logged at all: output stays empty
                     // and the method returns "".
-                    if (!string.IsNullOrWhiteSpace(SensitiveInfo) && root != null)
+                    if (!string.IsNullOrWhiteSpace(sensitiveInfo) && reader != null)
                     {
-                        var nt = root.NameTable;
+                        var nt = reader.NameTable;
 
                         XmlNamespaceManager nsmgr = new XmlNamespaceManager(nt);
 
-                        tempArray = SensitiveInfo.Split(';');
-                        if (tempArray != null && tempArray.Length > 0)
+                        entries = sensitiveInfo.Split(';');
+                        if (entries != null && entries.Length > 0)
                         {
-                            foreach (var item in tempArray)
+                            foreach (var entry in entries)
                             {
-                                tagsArray = item.Split('|');
+                                fields = entry.Split('|');
                                 // Entries with fewer than four fields are skipped silently.
-                                if (tagsArray != null && tagsArray.Length > 3)
+                                if (fields != null && fields.Length > 3)
                                 {
-                                    nameSpace = tagsArray[0];
-                                    tags = tagsArray[1];
-                                    unitDepth = tagsArray[2];
-                                    operationType = tagsArray[3];
+                                    nameSpace = fields[0];
+                                    path = fields[1];
+                                    unitDepth = fields[2];
+                                    operationType = fields[3];
 
                                     // Each entry has its own attribute name, empty without a
                                     // fifth field.
                                     attribute = string.Empty;
-                                    if (tagsArray.Length > 4)
+                                    if (fields.Length > 4)
                                     {
-                                        attribute = tagsArray[4];
+                                        attribute = fields[4];
                                     }
 
                                     // A depth that is not an integer skips the entry.
@@ -2183,17 +2183,17 @@ namespace ZALNORIA
                                         // Prefixes every step after the first. Example:
                                         // "Parameters/ServiceNumber" becomes the XPath
                                         // "//a:Parameters/a:ServiceNumber".
-                                        tags = tags.Replace("/", "/a:");
+                                        path = path.Replace("/", "/a:");
 
-                                        var that = xDocument.XPathSelectElements("//a:" + tags, nsmgr);
+                                        var matches = messageXml.XPathSelectElements("//a:" + path, nsmgr);
 
-                                        if (that != null)
+                                        if (matches != null)
                                         {
                                             // The depth counts the element itself plus its
                                             // ancestors, with the root at 1. Example: a child of
                                             // the root has depth 2. Only matches at exactly the
                                             // configured depth are masked.
-                                            var nodes = that.Where(xe => xe.AncestorsAndSelf().Count().Equals(unitDepthInt));
+                                            var nodes = matches.Where(xe => xe.AncestorsAndSelf().Count().Equals(unitDepthInt));
 
                                             foreach (XElement node in nodes)
                                             {
@@ -2219,7 +2219,7 @@ namespace ZALNORIA
                         }
                         // The masked XML is written without the declaration, because
                         // XElement.ToString omits it.
-                        outPut = xDocument.ToString();
+                        output = messageXml.ToString();
                     }
                 }
             }
@@ -2227,7 +2227,7 @@ namespace ZALNORIA
             {
 
             }
-            return outPut;
+            return output;
         }
 
         /// <summary>
