@@ -536,7 +536,7 @@ namespace ZALNORIA
                     pointBalanceResponse.status = serviceStatus;
                 }
             }
-            catch (System.Exception Ex)
+            catch (Exception ex)
             {
                 // If initialization had thrown, the response would still be null, so one is
                 // created before its status is set.
@@ -549,7 +549,7 @@ namespace ZALNORIA
                 dicParam.Add("ErrorCode", GetStatusCodeFromErrorMessage(ErrorFields.PROCESS_FAILURE).ToString());
                 dicParam.Add("ErrorDescription", "ProcessingError");
                 pointBalanceResponse.status = PopulateStatus(ErrorFields.PROCESS_FAILURE, dicParam, true);
-                EventServiceHelper.MakeLogEntry("ProcessingError", marsEvent, Ex, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
+                EventServiceHelper.MakeLogEntry("ProcessingError", marsEvent, ex, AppDomain.CurrentDomain.FriendlyName, Severity.Error);
             }
             return pointBalanceResponse;
         }
@@ -1557,9 +1557,9 @@ namespace ZALNORIA
         /// <param name="clientName">Name of the client</param>
         /// <param name="parentEvent">Parent event</param>
         /// <returns>The initialized event</returns>
-        private Obvifen.MMS.Entities.Performance.Interfaces.IEvent InitializeEvent(string serviceCode, string clientName, Obvifen.MMS.Entities.Performance.Interfaces.IEvent parentEvent)
+        private IEvent InitializeEvent(string serviceCode, string clientName, IEvent parentEvent)
         {
-            Obvifen.MMS.Entities.Performance.Interfaces.IEvent newEvent = null;
+            IEvent newEvent = null;
 
             try
             {
@@ -2388,21 +2388,21 @@ namespace ZALNORIA
         /// <returns>TransactionSearchResult with a not implemented status</returns>
         public TransactionSearchResult TransactionHistory(TransactionSearchOptions searchOptions, ApplicationData appData, IEvent iEvent)
         {
-            TransactionSearchResult TransactionHistoryResponse = null;
+            TransactionSearchResult transactionHistoryResponse = null;
             try
             {
                 marsEvent = iEvent;
-                TransactionHistoryResponse = new TransactionSearchResult();
+                transactionHistoryResponse = new TransactionSearchResult();
                 // Always NOT_IMPLEMENTED; history is never fetched from the provider.
-                TransactionHistoryResponse.status = PopulateStatus(ErrorFields.NOT_IMPLEMENTED, null, true);
-                EventServiceHelper.MakeLogEntry("TransactionHistoryResponse", marsEvent, AppDomain.CurrentDomain.FriendlyName, TransactionHistoryResponse, Severity.Info);
+                transactionHistoryResponse.status = PopulateStatus(ErrorFields.NOT_IMPLEMENTED, null, true);
+                EventServiceHelper.MakeLogEntry("TransactionHistoryResponse", marsEvent, AppDomain.CurrentDomain.FriendlyName, transactionHistoryResponse, Severity.Info);
             }
             catch
             {
 
                 throw;
             }
-            return TransactionHistoryResponse;
+            return transactionHistoryResponse;
         }
 
         /// <summary>
